@@ -12,9 +12,7 @@ public class GizmoObject : MonoBehaviour
         Vector3 g = this.transform.TransformDirection(Vector3.forward) / 2;
         Gizmos.DrawRay(this.transform.position, g);
 
-        // Size is applied twice, once in the matrix and once in the cube: GSize 2 gives an edge of
-        // 4.
         Gizmos.matrix = Matrix4x4.TRS(this.transform.position, this.transform.rotation, Vector3.one * GSize);
-        Gizmos.DrawCube(Vector3.zero, Vector3.one * GSize);
+        Gizmos.DrawCube(Vector3.zero, Vector3.one);
     }
 }
